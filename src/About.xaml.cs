@@ -11,10 +11,18 @@ namespace i68
         public Page1()
         {
             InitializeComponent();
+            // 設定: GPS is used without asking while IsWarn is false.
+            chkGps.IsChecked = !App.itemgps.IsWarn;
+        }
+
+        private void chkGps_Click(object sender, RoutedEventArgs e)
+        {
+            App.itemgps.IsWarn = chkGps.IsChecked != true;
+            App.DataCommand.UpdateCheckItem(App.itemgps);
         }
         /// <summary>
-        /// Menu buttons 2 to 4 all open ImportantEvent.xaml; only button 1 goes to a different
-        /// page.
+        /// The menu follows MainPage's and ImportantEvent's: 1 主畫面, 2 旅行時間, 3 替代道路,
+        /// 4 重大事件.
         /// </summary>
         private void btnMenu1_Click(object sender, EventArgs e)
         {
@@ -23,12 +31,12 @@ namespace i68
 
         private void btnMenu2_Click(object sender, EventArgs e)
         {
-            NavigationService.Navigate(new Uri("/ImportantEvent.xaml", UriKind.Relative));
+            NavigationService.Navigate(new Uri("/TravelTime.xaml", UriKind.Relative));
         }
 
         private void btnMenu3_Click(object sender, EventArgs e)
         {
-            NavigationService.Navigate(new Uri("/ImportantEvent.xaml", UriKind.Relative));
+            NavigationService.Navigate(new Uri("/SubstitureRoad.xaml", UriKind.Relative));
         }
 
         private void btnMenu4_Click(object sender, EventArgs e)

@@ -4,10 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Media;
-using System.Windows.Media.Animation;
 using Microsoft.Phone.Controls;
 using System.Text.RegularExpressions;
 using System.Windows.Resources;
@@ -288,6 +285,9 @@ namespace i68
                             string[] preobj2 = strspeed[strich.Length - 2 - i].Split(',');
                             speed1 = Convert.ToInt16(preobj2[6]);
                             speed2 = Convert.ToInt16(preobj[6]);
+                            // Set before the camera lookup, so this row's direction-1 cameras are
+                            // those of its own direction-1 section, the one speed1 is read from.
+                            nextid = preobj2[2];
 
                             #region Searchcctv
                             for (int j = 0; j < rscctv.Length; j++)
@@ -310,9 +310,6 @@ namespace i68
                             }
                             #endregion
 
-                            // Carried to the next row, so each row's direction-1 cameras use the
-                            // section read in the previous pass.
-                            nextid = preobj2[2];
                             // Non-short-circuit '|', so both sides are always evaluated; the
                             // result is the same as '||'.
                             if (preobj[2] == this.NearInterchange | preobj2[2] == this.NearInterchange)

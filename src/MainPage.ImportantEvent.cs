@@ -191,3 +191,27 @@ namespace i68
         }
     }
 }
+
+namespace i68
+{
+    /// <summary>
+    /// Display model for one incident row. Short is the description cut to 20 characters with an
+    /// ellipsis where cut; Desc is the whole description, shown when the row is tapped.
+    /// </summary>
+    public class EventData
+    {
+        public string Caption { get; set; }
+        public string Short { get; set; }
+        public string Desc { get; set; }
+        public string Background { get; set; }
+
+        public EventData(string id, string type, string caption, string desc, string start, string update, bool alternate)
+        {
+            this.Caption = caption;
+            this.Desc = desc;
+            this.Short = desc.Length > 20 ? desc.Substring(0, 20) + "..." : desc;
+            // Alternate rows get a grey background, so neighbouring incidents stand apart.
+            this.Background = alternate ? "#FF2F2F2F" : "Transparent";
+        }
+    }
+}

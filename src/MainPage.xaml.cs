@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using Microsoft.Phone.Controls;
 using Microsoft.Phone.Shell;
 using System.Device.Location;
@@ -96,7 +95,7 @@ namespace i68
     /// </summary>
     private void btnMenu2_Click(object sender, EventArgs e)
     {
-      NavigationService.Navigate(new Uri("/Traveltime.xaml", UriKind.Relative));
+      NavigationService.Navigate(new Uri("/TravelTime.xaml", UriKind.Relative));
     }
 
     private void btnMenu3_Click(object sender, EventArgs e)
@@ -112,7 +111,7 @@ namespace i68
 
     private void btnMenu5_Click(object sender, EventArgs e)
     {
-      NavigationService.Navigate(new Uri("/About2.xaml", UriKind.Relative));
+      NavigationService.Navigate(new Uri("/About.xaml", UriKind.Relative));
     }
 
     /// <summary>

@@ -131,3 +131,21 @@ namespace i68
         }
     }
 }
+
+namespace i68
+{
+    /// <summary>
+    /// A travel-time point of summaryconverttable.csv: the id sent to the service and the name shown.
+    /// </summary>
+    public class CountyData
+    {
+        public string Id { get; set; }
+        public string County { get; set; }
+
+        public CountyData(string id, string county)
+        {
+            this.Id = id;
+            this.County = county;
+        }
+    }
+}

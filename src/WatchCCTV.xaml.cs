@@ -127,8 +127,8 @@ namespace i68
 
             ListBoxItem selectitem = this.listBox1.ItemContainerGenerator.ContainerFromItem(this.listBox1.SelectedItem) as ListBoxItem;
             System.Windows.Shapes.Rectangle currentitem = FindFirstVisualChild<System.Windows.Shapes.Rectangle>(selectitem, "hl");
-            // Same colour as "#C8FF3200" in CCTVData: alpha 200, red 200, green 50.
-            currentitem.Fill = new System.Windows.Media.SolidColorBrush(new System.Windows.Media.Color() { A = 200, B = 0, G = 50, R = 200 });
+            // Same colour as "#C8FF3200" in CCTVData: alpha 200, red 255, green 50.
+            currentitem.Fill = new System.Windows.Media.SolidColorBrush(new System.Windows.Media.Color() { A = 200, B = 0, G = 50, R = 255 });
 
             // Remembered so the next tap can clear this row's highlight.
             selectone = this.listBox1.SelectedIndex;

@@ -1,11 +1,8 @@
 using Microsoft.Phone.Controls;
-using Microsoft.Phone.Info;
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using Microsoft.Phone.Shell;
-using System.Windows.Ink;
 
 namespace i68
 {

@@ -1,4 +1,3 @@
-using Microsoft.Phone.Tasks;
 using System;
 using System.IO.IsolatedStorage;
 using System.Text;
