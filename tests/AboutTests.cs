@@ -17,8 +17,7 @@ namespace i68.Tests
             d = new Device(store, NearYuanshan);
             Assert.Contains("chkGps: 自動使用GPS搜尋最近交流道 [x]", d.Run("menu 關於\nshow\nback"));
             Assert.DoesNotContain(Prompt, d.Run("tap btnN1"));
-            var list = d.Find<System.Windows.Controls.ListBox>("listBox1");
-            Assert.True(d.Until(() => list.Items.Count > 0));
+            Assert.True(d.ListFilled());
             Assert.Contains("scrolled to 2", d.Run("show"));
 
             d.Run("back\nmenu 關於\ntap chkGps\nquit");

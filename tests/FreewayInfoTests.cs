@@ -9,8 +9,7 @@ namespace i68.Tests
 
         static string LoadedList(Device d)
         {
-            var list = d.Find<ListBox>("listBox1");
-            Assert.True(d.Until(() => list.Items.Count > 0));
+            Assert.True(d.ListFilled());
             return d.Run("show");
         }
 

@@ -53,6 +53,9 @@ namespace i68.Tests
 
         /// <summary>Runs the app's work until done() holds, for ten seconds at most.</summary>
         public bool Until(Func<bool> done) => Phone.Pump(10000, done);
+
+        /// <summary>Runs the app's work until the page's listBox1 has rows.</summary>
+        public bool ListFilled() => Until(() => Find<System.Windows.Controls.ListBox>("listBox1").Items.Count > 0);
     }
 
     /// <summary>A proxy the app is pointed at while it lives, answering every request with answer.</summary>

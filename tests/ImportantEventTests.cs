@@ -10,8 +10,8 @@ namespace i68.Tests
         {
             var d = new Device();
             d.Run("menu 重大事件");
+            Assert.True(d.ListFilled());
             var list = d.Find<ListBox>("listBox1");
-            Assert.True(d.Until(() => list.Items.Count > 0));
             string screen = d.Run("show");
             Assert.DoesNotContain("txtLoading", screen);
             Assert.Contains("[0] 國道1號,北向 汐止 12.5K 內側車道小客車追撞事故 占用內側車道 請... Images/down.png\n", screen);

@@ -18,8 +18,7 @@ namespace i68.Tests
         {
             var d = new Device();
             d.Run("tap btnN1\ncancel");
-            var rows = d.Find<ListBox>("listBox1");
-            Assert.True(d.Until(() => rows.Items.Count > 0));
+            Assert.True(d.ListFilled());
             d.Run("select listBox1 1");
             var image = d.Find<Image>("image1");
             Assert.True(d.Until(() => image.Source != null));
