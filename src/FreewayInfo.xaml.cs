@@ -185,6 +185,9 @@ namespace i68
             }
             catch (Exception)
             {
+                // Without the nearest interchange the download still goes ahead, as when location
+                // is off.
+                this.Dispatcher.BeginInvoke(() => getHttpData());
             }
         }
 
@@ -230,8 +233,8 @@ namespace i68
 
                     strResult = reader.ReadToEnd();
                     // The reply must have at least three '&' parts: speed records, interchange
-                    // records and the update time. Fewer parts throw, and the empty catch hides
-                    // the error.
+                    // records and the update time. Fewer parts throw, and the catch shows
+                    // 連線異常.
                     Regex reg = new Regex("&");
                     string[] result = reg.Split(strResult);
                     string[] strspeed = result[0].Split('|');
@@ -245,7 +248,9 @@ namespace i68
                     string nextid = st.Split(',')[2];
 
 
-                    infos = new List<FreewayData>();
+                    // Built apart and handed to infos on the UI thread, so a tap meanwhile still
+                    // reads the bound list.
+                    List<FreewayData> list = new List<FreewayData>();
                     for (int i = 0; i < strich.Length; i++)
                     {
                         string[] preobj = strich[i].Split(',');
@@ -317,11 +322,12 @@ namespace i68
                                 this.NearIndex = i;
                             }
                         }
-                        infos.Add(new FreewayData(speed1, speed2, nextich, nextid, miles, showspeed, iscctv1, iscctv2, cctflist));
+                        list.Add(new FreewayData(speed1, speed2, nextich, nextid, miles, showspeed, iscctv1, iscctv2, cctflist));
                     }
 
                     this.Dispatcher.BeginInvoke(() =>
                     {
+                        this.infos = list;
                         this.listBox1.ItemsSource = infos;
                         this.txtUpdateTime.Text = strUpdatetime;
                         this.txtLoading.Visibility = Visibility.Collapsed;
@@ -340,6 +346,7 @@ namespace i68
             }
             catch (Exception)
             {
+                this.Dispatcher.BeginInvoke(() => MessageBox.Show("連線異常"));
             }
         }
 
@@ -384,6 +391,8 @@ namespace i68
                 // When location is off, a message is shown and the download goes ahead without a
                 // nearest interchange.
                 case GeoPositionStatus.Disabled:
+                    watcher.StatusChanged -= watcher_StatusChanged;
+                    watcher.Stop();
                     MessageBox.Show("無法存取目前位置,請檢查位置服務是否開啟");
                     getHttpData();
                     break;
@@ -397,8 +406,10 @@ namespace i68
                     double lon = 0;
                     lat = watcher.Position.Location.Latitude;
                     lon = watcher.Position.Location.Longitude; 
-                    // Ready can fire again after another status change, and each time it repeats
-                    // the lookup and the download.
+                    // One fix serves the lookup: the watcher is released, so a later Ready does not
+                    // repeat the lookup and the download, and a page loaded again makes its own.
+                    watcher.StatusChanged -= watcher_StatusChanged;
+                    watcher.Stop();
                     getLocation(lon, lat);
                     break;
             }

@@ -65,15 +65,17 @@ namespace i68
                     string txt = "";
                     string[] sub = r.Split(data);
                     // A fresh collection is built on every response instead of clearing the bound
-                    // one, so the list is only rebound once, on the UI thread.
-                    Events = new ObservableCollection<EventData>();
+                    // one, and it replaces Events on the UI thread, so the list is only rebound
+                    // once and a tap meanwhile reads the bound one.
+                    ObservableCollection<EventData> events = new ObservableCollection<EventData>();
                     for (int i = 0; i < sub.Length; i++)
                     {
                         txt = sub[i];
                         if (txt.Length > 0)
                         {
                             // Each record needs at least seven "_,"-separated fields; fewer makes
-                            // the indexing below throw and the whole list is dropped by the catch.
+                            // the indexing below throw, the whole list is dropped and the catch
+                            // shows 連線異常.
                             r = new Regex("_,");
                             string[] sub2 = r.Split(txt);
                             // Caption is field 2 plus a comma, then field 3; when field 3 is empty
@@ -90,15 +92,17 @@ namespace i68
                             // The last argument alternates true and false by split index, so
                             // skipped empty pieces can put two rows with the same flag next to
                             // each other.
-                            Events.Add(new EventData(sub2[0], sub2[1], caption, sub2[4], sub2[5], sub2[6], (i % 2) == 0));                          
+                            events.Add(new EventData(sub2[0], sub2[1], caption, sub2[4], sub2[5], sub2[6], (i % 2) == 0));                          
                         }
                     }
 
                     Dispatcher.BeginInvoke(() =>
                     {
-                        // Items must be empty before ItemsSource is set, otherwise the ListBox
-                        // throws.
+                        // Items must be empty before ItemsSource is set, and can be cleared only
+                        // while none is set, otherwise the ListBox throws: a reload unbinds first.
+                        listBox1.ItemsSource = null;
                         listBox1.Items.Clear();
+                        Events = events;
                         listBox1.ItemsSource = Events;
                         txtLoading.Visibility = System.Windows.Visibility.Collapsed;
                     });
@@ -106,7 +110,7 @@ namespace i68
             }
             catch (Exception ex)
             {
-                
+                Dispatcher.BeginInvoke(() => MessageBox.Show("連線異常"));
             }
         }
 
@@ -132,15 +136,24 @@ namespace i68
 
         private void listBox1_Tap(object sender, System.Windows.Input.GestureEventArgs e)
         {
+            // A tap that selects no row has nothing to open or close.
+            if (listBox1.SelectedIndex == -1)
+                return;
+
             // First put the previously expanded row back to its short text and down arrow, before
             // deciding what this tap does.
             if (selectone > -1 && selectstate)
             {
                 ListBoxItem lbi = listBox1.ItemContainerGenerator.ContainerFromItem(listBox1.Items[selectone]) as ListBoxItem;
-                TextBlock sub = FindFirstVisualChild<TextBlock>(lbi, "subtitle");
-                sub.Text = Events[selectone].Short;
-                Image up = FindFirstVisualChild<Image>(lbi, "updown");
-                up.Source = new BitmapImage(new Uri("Images/down.png", UriKind.Relative));
+                // A row scrolled out of view may have lost its container; then there is nothing to
+                // put back.
+                if (lbi != null)
+                {
+                    TextBlock sub = FindFirstVisualChild<TextBlock>(lbi, "subtitle");
+                    sub.Text = Events[selectone].Short;
+                    Image up = FindFirstVisualChild<Image>(lbi, "updown");
+                    up.Source = new BitmapImage(new Uri("Images/down.png", UriKind.Relative));
+                }
             }
 
             // A tap on a different row, or on the same row while it is collapsed, expands the

@@ -67,13 +67,22 @@ namespace i68
 
         private void listStart_Tap(object sender, GestureEventArgs e)
         {
+            // A tap that selects no row highlights none.
+            if (listStart.SelectedIndex == -1)
+                return;
+
             // Clear the fill on the row highlighted earlier before highlighting the tapped row, so
             // only one start row is orange.
             if (selectStart > -1)
             {
                 ListBoxItem lbi = listStart.ItemContainerGenerator.ContainerFromItem(listStart.Items[selectStart]) as ListBoxItem;
-                Rectangle hl = FindFirstVisualChild<Rectangle>(lbi, "hl");
-                hl.Fill = new SolidColorBrush(Colors.Transparent);
+                // A row scrolled out of view may have lost its container; then there is nothing to
+                // clear.
+                if (lbi != null)
+                {
+                    Rectangle hl = FindFirstVisualChild<Rectangle>(lbi, "hl");
+                    hl.Fill = new SolidColorBrush(Colors.Transparent);
+                }
             }
 
             // Colour is alpha 200, red 255, green 110, blue 0, which is a mostly opaque orange.
@@ -87,12 +96,18 @@ namespace i68
 
         private void listEnd_Tap(object sender, GestureEventArgs e)
         {
+            if (listEnd.SelectedIndex == -1)
+                return;
+
             // Same single-highlight rule as the start list, tracked separately in selectEnd.
             if (selectEnd > -1)
             {
                 ListBoxItem lbi = listEnd.ItemContainerGenerator.ContainerFromItem(listEnd.Items[selectEnd]) as ListBoxItem;
-                Rectangle hl = FindFirstVisualChild<Rectangle>(lbi, "hl");
-                hl.Fill = new SolidColorBrush(Colors.Transparent);
+                if (lbi != null)
+                {
+                    Rectangle hl = FindFirstVisualChild<Rectangle>(lbi, "hl");
+                    hl.Fill = new SolidColorBrush(Colors.Transparent);
+                }
             }
 
             ListBoxItem lbi2 = listEnd.ItemContainerGenerator.ContainerFromItem(listEnd.SelectedItem) as ListBoxItem;

@@ -64,6 +64,7 @@ namespace i68
             }
             catch (Exception)
             {
+                this.Dispatcher.BeginInvoke(() => MessageBox.Show("連線異常"));
             }
         }
     }

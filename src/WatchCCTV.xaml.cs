@@ -84,6 +84,8 @@ namespace i68
             _mjpeg.ParseStream(new Uri(list[0].Split(',')[1]));
 
             //設定list
+            // A page loaded again starts a new list, so no camera is listed twice.
+            cctvs = new List<CCTVData>();
             for (int i = 0; i < list.Length - 1; i++)
             {
                 string[] stringlist = list[i].Split(',');
@@ -115,6 +117,9 @@ namespace i68
                 this.PageTitle.Text = this.cctvs[this.listBox1.SelectedIndex].Name;
                 _mjpeg.ParseStream(new Uri(this.cctvs[this.listBox1.SelectedIndex].Url));
             }
+            // A tap that selects no row (offline the list stays empty) has no highlight to move.
+            else
+                return;
 
             if (selectone > -1)
             {

@@ -71,9 +71,9 @@ namespace i68
       {
         if (_isWarn != value)
         {
-          NotifyPropertyChanging("isWarn");
+          NotifyPropertyChanging("IsWarn");
           _isWarn = value;
-          NotifyPropertyChanged("isWarn");
+          NotifyPropertyChanged("IsWarn");
         }
       }
     }

@@ -51,6 +51,19 @@ namespace i68.Tests
         }
 
         [Fact]
+        public void AFailedNearestInterchangeLookupStillDownloads()
+        {
+            var d = new Device(location: NearYuanshan);
+            using (var server = new Responder(s => Responder.Write(s, "HTTP/1.1 500 Internal Server Error\r\nContent-Length: 0\r\nConnection: close\r\n\r\n")))
+            {
+                d.Run("tap btnN1\nok");
+                Assert.True(d.Until(() => server.Count == 2));
+                Assert.Contains("/GetFreewayInterChangeId.aspx?", server.Requests[0]);
+                Assert.Contains("/GetOneFreewayInformation2.aspx?", server.Requests[1]);
+            }
+        }
+
+        [Fact]
         public void AnInterchangeMissingFromTheCsvShowsItsRawIdAndFirstField()
         {
             var d = new Device();

@@ -33,8 +33,9 @@ namespace i68.Tests
         [Fact]
         public void EachListHighlightsOnlyItsLastTappedRow()
         {
+            // A tap on a list that selects no row highlights none.
             var d = new Device();
-            string[] lists = d.Run("menu 旅行時間\nselect listStart 0\nselect listStart 2\nselect listEnd 1\nshow").Split("ListBox listEnd");
+            string[] lists = d.Run("menu 旅行時間\nselect listStart -1\nselect listEnd -1\nselect listStart 0\nselect listStart 2\nselect listEnd 1\nshow").Split("ListBox listEnd");
             Assert.Contains("[0] #00FFFFFF 基隆市\n", lists[0]);
             Assert.Contains("[2] #C8FF6E00 臺北市\n", lists[0]);
             Assert.Contains("[0] #00FFFFFF 基隆市\n", lists[1]);

@@ -118,8 +118,14 @@ namespace System.Windows.Controls
             owner.OnItemsChanged();
         }
 
-        protected override void InsertItem(int index, object item) { base.InsertItem(index, item); owner.OnItemsChanged(); }
-        protected override void ClearItems() { base.ClearItems(); owner.OnItemsChanged(); }
+        protected override void InsertItem(int index, object item) { Bound(); base.InsertItem(index, item); owner.OnItemsChanged(); }
+        protected override void ClearItems() { Bound(); base.ClearItems(); owner.OnItemsChanged(); }
+
+        /// <summary>As on the phone, Items can't be changed while ItemsSource is set.</summary>
+        void Bound()
+        {
+            if (owner.ItemsSource != null) throw new InvalidOperationException("Operation not supported on read-only collection.");
+        }
     }
 
     public class ItemContainerGenerator

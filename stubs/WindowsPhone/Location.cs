@@ -49,6 +49,9 @@ namespace System.Device.Location
             Report(GeoPositionStatus.Ready);
         }
 
+        /// <summary>Nothing is reported after Start here, so there is nothing more to stop.</summary>
+        public void Stop() { }
+
         void Report(GeoPositionStatus status) => StatusChanged?.Invoke(this, new GeoPositionStatusChangedEventArgs(status));
     }
 }
