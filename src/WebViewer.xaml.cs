@@ -1,30 +1,26 @@
+using Microsoft.Phone.Controls;
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using Microsoft.Phone.Controls;
+using Microsoft.Phone.Shell;
 
 namespace i68
 {
-    public partial class WebViewer2 : PhoneApplicationPage
+  public partial class WebViewer : PhoneApplicationPage
+  {
+    public WebViewer()
     {
-        public WebViewer2()
-        {
-            InitializeComponent();
-        }
-        private void PhoneApplicationPage_Loaded(object sender, RoutedEventArgs e)
-        {
-            // All three query keys must be present in the navigation URI, or the indexer throws
-            // when the page loads.
-            string Title = NavigationContext.QueryString["name"];
-            string Road90 = NavigationContext.QueryString["urln"];
-            string Road10 = NavigationContext.QueryString["urls"];
-            // urln and urls are inserted unchanged into the page name, so each must be a valid
-            // path segment with no escaping needed.
-            string webview1url = string.Format("http://www.traffic-service.example/WebService/SubstituteRoadImages/{0}.html", Road90);
-            webview1.Navigate(new Uri(webview1url, UriKind.Absolute));
-            webview1url = string.Format("http://www.traffic-service.example/WebService/SubstituteRoadImages/{0}.html", Road10);
-            webview2.Navigate(new Uri(webview1url, UriKind.Absolute));
-            this.panorama1.Title = Title;
-        }
+      InitializeComponent();
     }
+
+    void PhoneApplicationPage_Loaded(object sender, RoutedEventArgs e)
+    {
+      // The indexer throws KeyNotFoundException if the page is opened without a "url" query
+      // parameter.
+      string imgUrl = NavigationContext.QueryString["url"];
+      // The value goes in unescaped as the page name; "abc" becomes ".../abc.html".
+      imgUrl = string.Format("http://www.roadinfo.example/WebService/SubstituteRoadImages/{0}.html", imgUrl);
+      webview.Navigate(new Uri(imgUrl));
+    }
+  }
 }
