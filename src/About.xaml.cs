@@ -6,9 +6,9 @@ using Microsoft.Phone.Controls;
 
 namespace i68
 {
-    public partial class Page1 : PhoneApplicationPage
+    public partial class About : PhoneApplicationPage
     {
-        public Page1()
+        public About()
         {
             InitializeComponent();
             // 設定: GPS is used without asking while IsWarn is false.
