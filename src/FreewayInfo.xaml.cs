@@ -95,8 +95,7 @@ namespace i68
                 default:
                     break;
             }
-            BitmapImage temp = new BitmapImage(new Uri(imgpath, UriKind.Relative));
-            this.IconFreeway.Source = temp as ImageSource;
+            this.IconFreeway.Source = new BitmapImage(new Uri(imgpath, UriKind.Relative));
 
             // With location, the data download waits for the nearest-interchange reply. Without
             // it, the download starts at once.
@@ -127,7 +126,7 @@ namespace i68
                 if (!App.itemgps.isShowed)
                 {
                     MessageBoxResult rs = MessageBox.Show("使用目的：\n  以目前位置搜尋最近交流道，並在呈現資訊時移至最近交流道，以方便閱讀資訊。\n\n   程式中根據定位服務所得到的位置資訊，僅使用於搜尋最近交流道，本程式不會蒐集、記錄及分享任何使用者資訊。\n   允許自動使用請按[確定]，不允許使用請按[取消]。\n關閉讀取GPS依舊可以觀看國道路況。\n   變更設定可至關於->設定頁。", "是否自動使用GPS?", MessageBoxButton.OKCancel);
-                    Gpsused = rs == MessageBoxResult.OK ? true : false;
+                    Gpsused = rs == MessageBoxResult.OK;
                     // IsWarn stays true after Cancel, so the else branch disables GPS on every
                     // later visit until the setting is changed.
                     App.itemgps.IsWarn = !Gpsused;
@@ -156,7 +155,7 @@ namespace i68
             {
                 string url = String.Format("http://freeway-service.example/GetFreewayInterChangeId.aspx?KeyCode=YOUR_KEY_CODE&SourcePx={0}&SourcePy={1}&FreewayID={2}", Gx, Gy,fid);
                 HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(new Uri(url));
-                request.BeginGetResponse(new AsyncCallback(ReadCallback1), request);
+                request.BeginGetResponse(new AsyncCallback(ReadInterchangeCallback), request);
             }
         }
 
@@ -164,17 +163,15 @@ namespace i68
         /// The response body is stored as the nearest interchange id. The freeway data is then
         /// fetched on the UI thread, because getHttpData updates txtLoading.
         /// </summary>
-        void ReadCallback1(IAsyncResult asynchronousResult)
+        void ReadInterchangeCallback(IAsyncResult asynchronousResult)
         {
             try
             {
-                string strResult = "";
                 HttpWebRequest request = (HttpWebRequest)asynchronousResult.AsyncState;
                 HttpWebResponse response = (HttpWebResponse)request.EndGetResponse(asynchronousResult);
                 using (StreamReader reader = new StreamReader(response.GetResponseStream()))
                 {
-                    strResult = reader.ReadToEnd();
-                    this.NearInterchange = strResult;
+                    this.NearInterchange = reader.ReadToEnd();
                     this.Dispatcher.BeginInvoke(() =>
                     {
                         OtherKit otherkit = new OtherKit();
@@ -277,7 +274,7 @@ namespace i68
                         bool showspeed = false;
                         bool iscctv1 = false;
                         bool iscctv2 = false;
-                        string cctflist = "";
+                        string cctvlist = "";
 
                         // The last interchange has no following section, so it gets zero speeds,
                         // no cameras and a hidden speed row.
@@ -303,12 +300,12 @@ namespace i68
                                 {
                                     // Each entry becomes "section,url|"; the trailing '|' stays on
                                     // the list passed to WatchCCTV.
-                                    cctflist += rscctv[j][2] + "," + rscctv[j][3] + "|";
+                                    cctvlist += rscctv[j][2] + "," + rscctv[j][3] + "|";
                                     iscctv1 = true;
                                 }
                                 else if (rscctv[j][1] == preobj[2])
                                 {
-                                    cctflist += rscctv[j][2] + "," + rscctv[j][3] + "|";
+                                    cctvlist += rscctv[j][2] + "," + rscctv[j][3] + "|";
                                     iscctv2 = true;
                                 }
 
@@ -322,7 +319,7 @@ namespace i68
                                 this.NearIndex = i;
                             }
                         }
-                        list.Add(new FreewayData(speed1, speed2, nextich, nextid, miles, showspeed, iscctv1, iscctv2, cctflist));
+                        list.Add(new FreewayData(speed1, speed2, nextich, nextid, miles, showspeed, iscctv1, iscctv2, cctvlist));
                     }
 
                     this.Dispatcher.BeginInvoke(() =>
@@ -500,7 +497,7 @@ namespace i68
             set { _cctvlist = value; }
         }
 
-        public FreewayData(short speed1, short speed2, string integerchange1, string integerchange2, string miles, bool showspeed, bool iscctv1, bool iscctv2, string cctvlist)
+        public FreewayData(short speed1, short speed2, string interchange1, string interchange2, string miles, bool showspeed, bool iscctv1, bool iscctv2, string cctvlist)
         {
             this.Valspeed1 = speed1.ToString();
             this.Valspeed2 = speed2.ToString();
@@ -527,7 +524,7 @@ namespace i68
                 this.Pic1 = "Images/green_up.png";
 
 
-            this.InterChange = integerchange1;
+            this.InterChange = interchange1;
 
 
             this.Miles = miles;
