@@ -74,7 +74,7 @@ namespace i68
         {
             // Only the first row named "GPS" is used. Its shown flag is cleared and saved on every
             // launch, so the location prompt can appear once per launch.
-            var s = DataCommand.AllCheckItems.Cast<CheckItem>().Where(todo => todo.itemName == "GPS");
+            var s = DataCommand.AllCheckItems.Where(checkItem => checkItem.itemName == "GPS");
             if (s.Count() > 0)
             {
                 itemgps = s.First();

@@ -16,13 +16,13 @@ namespace i68
     /// One context serves every read and write, so rows loaded through it are tracked and saved by
     /// SubmitChanges.
     /// </summary>
-    private MyDataContext toDoDB;
+    private MyDataContext checkItemDB;
 
     private ObservableCollection<CheckItem> _allCheckItems;
     
-    public MyDataCommand(string toDoDBConnectionString)
+    public MyDataCommand(string checkItemDBConnectionString)
     {
-      toDoDB = new MyDataContext(toDoDBConnectionString);
+      checkItemDB = new MyDataContext(checkItemDBConnectionString);
     }
 
     public ObservableCollection<CheckItem> AllCheckItems
@@ -45,7 +45,7 @@ namespace i68
     public void SaveChangesToDB()
     {
       // Save changes to the database.
-      toDoDB.SubmitChanges();
+      checkItemDB.SubmitChanges();
     }
 
     ///<summary>
@@ -54,11 +54,11 @@ namespace i68
     public void LoadCollectionsFromDatabase()
     {
       // Specify the query for all items in the database.
-      var toDoItemsInDB = from CheckItem todo in toDoDB.CheckItems
-                          select todo;
+      var checkItemsInDB = from CheckItem checkItem in checkItemDB.CheckItems
+                           select checkItem;
 
       // Query the database and load all items.
-      AllCheckItems = new ObservableCollection<CheckItem>(toDoItemsInDB);
+      AllCheckItems = new ObservableCollection<CheckItem>(checkItemsInDB);
     }
 
 
@@ -68,16 +68,16 @@ namespace i68
     public void UpdateCheckItem(CheckItem item)
     {
       CheckItem tmpitem = null;
-      var toDoItemsInDB = from CheckItem todo in toDoDB.CheckItems
-                          where todo.itemName == item.itemName
-                          select todo;
-      ObservableCollection<CheckItem> itemlist = new ObservableCollection<CheckItem>(toDoItemsInDB);
+      var checkItemsInDB = from CheckItem checkItem in checkItemDB.CheckItems
+                           where checkItem.itemName == item.itemName
+                           select checkItem;
+      ObservableCollection<CheckItem> itemlist = new ObservableCollection<CheckItem>(checkItemsInDB);
       // Rows are matched by itemName only; no match means a new road.
       if (itemlist.Count == 0)
       {
         //新路段
-        toDoDB.CheckItems.InsertOnSubmit(item);
-        toDoDB.SubmitChanges();
+        checkItemDB.CheckItems.InsertOnSubmit(item);
+        checkItemDB.SubmitChanges();
         // AllCheckItems must already be loaded; otherwise it is null here.
         AllCheckItems.Add(item);
       }
@@ -85,13 +85,13 @@ namespace i68
       {
         // The stored row is updated in place, so it keeps its CheckItemId and the passed item is
         // never attached. With duplicate names only the first match changes.
-        tmpitem = toDoDB.CheckItems.First(c => c.itemName == item.itemName);
+        tmpitem = checkItemDB.CheckItems.First(c => c.itemName == item.itemName);
         tmpitem.IsWarn = item.IsWarn;
         tmpitem.isShowed = item.isShowed;
       }
 
       // This saves the in-place update. After an insert it runs again with nothing pending.
-      toDoDB.SubmitChanges();
+      checkItemDB.SubmitChanges();
     }
 
     public event PropertyChangedEventHandler PropertyChanged;
