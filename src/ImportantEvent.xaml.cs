@@ -108,7 +108,7 @@ namespace i68
                     });
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Dispatcher.BeginInvoke(() => MessageBox.Show("連線異常"));
             }

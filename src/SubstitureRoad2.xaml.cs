@@ -40,14 +40,14 @@ namespace i68
             {
                 CsvDbKit csv = new CsvDbKit("App_data/otherroad.csv");
                 string[][] rs = csv.Select(new string[] { "Section", "FreewayIdExit", "ICExit", "ICDepart","imgN","imgS" });
-                string prevespro = "";    //上一路段
+                string prevesection = "";    //上一路段
                 string prevefid = "";     //上一國道
                 foreach (string[] r in rs)
                 {
                     #region Cutting Group
                     // The CSV must be grouped by section and freeway. A header row is added
                     // whenever either value changes from the previous row.
-                    if (r[0].CompareTo(prevespro) != 0 || r[1].CompareTo(prevefid) != 0)
+                    if (r[0].CompareTo(prevesection) != 0 || r[1].CompareTo(prevefid) != 0)
                     {
                         switch (r[1])
                         {
@@ -90,7 +90,7 @@ namespace i68
                             break;
                     }
 
-                    prevespro = r[0];
+                    prevesection = r[0];
                     prevefid = r[1];
                 }
                 // N1 is shown first, matching hl1 being highlighted in XAML and selectfid starting

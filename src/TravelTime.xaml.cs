@@ -19,7 +19,7 @@ namespace i68
         /// The start and end lists get separate CountyData objects built from the same rows, so
         /// list positions match one to one.
         /// </summary>
-        List<CountyData> modelstar = new List<CountyData>();
+        List<CountyData> modelstart = new List<CountyData>();
         List<CountyData> modelend = new List<CountyData>();
 
         int selectStart = -1;
@@ -34,17 +34,17 @@ namespace i68
         {
             // Loaded fires again on every return to this page; the count check keeps the CSV rows
             // from being added twice.
-            if (modelstar.Count == 0)
+            if (modelstart.Count == 0)
             {
                 CsvDbKit csv = new CsvDbKit("App_data/summaryconverttable.csv");
                 var result = csv.Select(new string[] { "Id", "County" });
                 foreach (var s in result)
                 {
-                    modelstar.Add(new CountyData(s[0], s[1]));
+                    modelstart.Add(new CountyData(s[0], s[1]));
                     modelend.Add(new CountyData(s[0], s[1]));
                 }
 
-                listStart.ItemsSource = modelstar;
+                listStart.ItemsSource = modelstart;
                 listEnd.ItemsSource = modelend;
             }
         }
@@ -57,10 +57,10 @@ namespace i68
                 MessageBox.Show("請選擇不同起迄點", "", MessageBoxButton.OK);
             else
             {
-                // Both ids are read from modelstar. This holds only while modelstar and modelend
+                // Both ids are read from modelstart. This holds only while modelstart and modelend
                 // are built from the same rows in the same order.
-                string start = modelstar[listStart.SelectedIndex].Id;
-                string end = modelstar[listEnd.SelectedIndex].Id;
+                string start = modelstart[listStart.SelectedIndex].Id;
+                string end = modelstart[listEnd.SelectedIndex].Id;
                 NavigationService.Navigate(new Uri(string.Format("/TravelTime2.xaml?Start={0}&End={1}",start,end), UriKind.Relative));
             }
         }

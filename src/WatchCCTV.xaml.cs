@@ -91,7 +91,7 @@ namespace i68
                 string[] stringlist = list[i].Split(',');
                 // Only the first entry starts highlighted, matching SelectedIndex 0 and selectone
                 // 0 below.
-                cctvs.Add(new CCTVData(stringlist[0], stringlist[1], (i == 0 ? true : false)));
+                cctvs.Add(new CCTVData(stringlist[0], stringlist[1], i == 0));
             }
 
             //設定list資料
